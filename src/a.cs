@@ -1,0 +1,7 @@
+/*
+ * Declares a parameterless delegate type that returns nothing, visible within this assembly.
+ */
+namespace ProjectorControl
+{
+	internal delegate void ReadDataDelegate();
+}
