@@ -216,32 +216,48 @@ namespace ProjectorControl
 				{
 					case 0:
 						B_PJSel1.BackColor = ButtonColor;
+						B_PJSel2.BackColor = Color.Empty;
 						B_PJSel2.UseVisualStyleBackColor = true;
+						B_PJSel3.BackColor = Color.Empty;
 						B_PJSel3.UseVisualStyleBackColor = true;
+						B_PJSel4.BackColor = Color.Empty;
 						B_PJSel4.UseVisualStyleBackColor = true;
 						break;
 					case 1:
+						B_PJSel1.BackColor = Color.Empty;
 						B_PJSel1.UseVisualStyleBackColor = true;
 						B_PJSel2.BackColor = ButtonColor;
+						B_PJSel3.BackColor = Color.Empty;
 						B_PJSel3.UseVisualStyleBackColor = true;
+						B_PJSel4.BackColor = Color.Empty;
 						B_PJSel4.UseVisualStyleBackColor = true;
 						break;
 					case 2:
+						B_PJSel1.BackColor = Color.Empty;
 						B_PJSel1.UseVisualStyleBackColor = true;
+						B_PJSel2.BackColor = Color.Empty;
 						B_PJSel2.UseVisualStyleBackColor = true;
 						B_PJSel3.BackColor = ButtonColor;
+						B_PJSel4.BackColor = Color.Empty;
 						B_PJSel4.UseVisualStyleBackColor = true;
 						break;
 					case 3:
+						B_PJSel1.BackColor = Color.Empty;
 						B_PJSel1.UseVisualStyleBackColor = true;
+						B_PJSel2.BackColor = Color.Empty;
 						B_PJSel2.UseVisualStyleBackColor = true;
+						B_PJSel3.BackColor = Color.Empty;
 						B_PJSel3.UseVisualStyleBackColor = true;
 						B_PJSel4.BackColor = ButtonColor;
 						break;
 					default:
+						B_PJSel1.BackColor = Color.Empty;
 						B_PJSel1.UseVisualStyleBackColor = true;
+						B_PJSel2.BackColor = Color.Empty;
 						B_PJSel2.UseVisualStyleBackColor = true;
+						B_PJSel3.BackColor = Color.Empty;
 						B_PJSel3.UseVisualStyleBackColor = true;
+						B_PJSel4.BackColor = Color.Empty;
 						B_PJSel4.UseVisualStyleBackColor = true;
 						break;
 				}
@@ -260,6 +276,7 @@ namespace ProjectorControl
 				}
 				else
 				{
+					B_Power.BackColor = Color.Empty;
 					B_Power.UseVisualStyleBackColor = true;
 				}
 
@@ -271,6 +288,7 @@ namespace ProjectorControl
 				}
 				else
 				{
+					B_映像音声ミュート.BackColor = Color.Empty;
 					B_映像音声ミュート.UseVisualStyleBackColor = true;
 
 					if (Data.VideoMute)
@@ -279,6 +297,7 @@ namespace ProjectorControl
 					}
 					else
 					{
+						B_映像ミュート.BackColor = Color.Empty;
 						B_映像ミュート.UseVisualStyleBackColor = true;
 					}
 
@@ -288,19 +307,30 @@ namespace ProjectorControl
 					}
 					else
 					{
+						B_音声ミュート.BackColor = Color.Empty;
 						B_音声ミュート.UseVisualStyleBackColor = true;
 					}
 				}
 
+				B_Input1.BackColor = Color.Empty;
 				B_Input1.UseVisualStyleBackColor = true;
+				B_Input2.BackColor = Color.Empty;
 				B_Input2.UseVisualStyleBackColor = true;
+				B_Input3.BackColor = Color.Empty;
 				B_Input3.UseVisualStyleBackColor = true;
+				B_Input4.BackColor = Color.Empty;
 				B_Input4.UseVisualStyleBackColor = true;
+				B_Input5.BackColor = Color.Empty;
 				B_Input5.UseVisualStyleBackColor = true;
+				B_Input6.BackColor = Color.Empty;
 				B_Input6.UseVisualStyleBackColor = true;
+				B_Input7.BackColor = Color.Empty;
 				B_Input7.UseVisualStyleBackColor = true;
+				B_Input8.BackColor = Color.Empty;
 				B_Input8.UseVisualStyleBackColor = true;
+				B_Input9.BackColor = Color.Empty;
 				B_Input9.UseVisualStyleBackColor = true;
+				B_Input10.BackColor = Color.Empty;
 				B_Input10.UseVisualStyleBackColor = true;
 
 				switch (Data.InputNo)
@@ -371,22 +401,22 @@ namespace ProjectorControl
 
 		private void B_Power_Click(object sender, EventArgs e)
 		{
-			Action.Power(B_Power.UseVisualStyleBackColor);
+			Action.Power(B_Power.BackColor != ButtonColor);
 		}
 
 		private void B_映像ミュート_Click(object sender, EventArgs e)
 		{
-			Action.Mute("1", B_映像ミュート.UseVisualStyleBackColor);
+			Action.Mute("1", B_映像ミュート.BackColor != ButtonColor);
 		}
 
 		private void B_音声ミュート_Click(object sender, EventArgs e)
 		{
-			Action.Mute("2", B_音声ミュート.UseVisualStyleBackColor);
+			Action.Mute("2", B_音声ミュート.BackColor != ButtonColor);
 		}
 
 		private void B_映像音声ミュート_Click(object sender, EventArgs e)
 		{
-			Action.Mute("3", B_映像音声ミュート.UseVisualStyleBackColor);
+			Action.Mute("3", B_映像音声ミュート.BackColor != ButtonColor);
 		}
 
 		private void B_Input1_Click(object sender, EventArgs e)
@@ -601,7 +631,7 @@ namespace ProjectorControl
 
 		private void サポートページToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start(CShareData.SupportWebAddress);
+			CVersionDlg.OpenPage(CShareData.SupportWebAddress);
 		}
 
 		private void バージョンアップチェックToolStripMenuItem_Click(object sender, EventArgs e)

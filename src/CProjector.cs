@@ -33,7 +33,8 @@ namespace ProjectorControl
         /// </summary>
         private readonly object SemaphoRx = new object();
         /// <summary>
-        /// Read by SendCommand to decide whether to start the queue head; SocketClose resets it.
+        /// Read by SendCommand to decide whether to start the queue head; SendStart sets it and
+        /// SocketClose resets it.
         /// </summary>
         private bool Connected = false;
         /// <summary>
@@ -194,6 +195,7 @@ namespace ProjectorControl
             if (ProjectorData.Active)
             {
                 NowSendCommand = SendCommandData;
+                Connected = true;
                 Connection();
             }
         }

@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ProjectorControl.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartReadsBackTheSavedSettings()
+        {
+            CTestUi.Run(() =>
+            {
+                CMainForm First = CTestUi.StartMain();
+                CProjectorData Data = First.Action.ProjectorList[1].ProjectorData;
+                Data.Active = true;
+                Data.Name = "会議室";
+                Data.IpAddress = "127.0.0.1";
+                CDataBackup.SaveFile(First.Action);
+                First.Close();
+
+                CMainForm Main = CTestUi.StartMain();
+                Button Second = CTestUi.Field<Button>(Main, "B_PJSel2");
+                Assert.Equal("会議室", Second.Text);
+                Assert.True(Second.Enabled);
+                Assert.False(CTestUi.Field<Button>(Main, "B_PJSel1").Enabled);
+                Assert.Equal(new[] { "ファイル(&E)", "タイマー制御(&T)", "初期設定(&I)", "ヘルプ(&H)" },
+                    Main.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                Assert.Empty(CTestUi.Messages);
+            });
+        }
+    }
+}
