@@ -22,14 +22,14 @@ namespace PJLinkProjector
 
         private readonly TcpListener Listener;
         private readonly string Password;
-        private readonly object StateLock = new object();
 
         public bool Power;
         public string Input = Inputs[0];
         public bool VideoMute;
         public bool AudioMute;
         /// <summary>
-        /// Each command line that was let in, e.g. "%1POWR 1", in the order they came.
+        /// Each command line that was let in, e.g. "%1POWR 1", in the order they came; lock it to
+        /// read it.
         /// </summary>
         public readonly List<string> Received = new List<string>();
 
@@ -156,7 +156,7 @@ namespace PJLinkProjector
             string Command = Line.Substring(2, 4);
             string Parameter = Line.Substring(7);
             bool Query = Parameter == "?";
-            lock (StateLock)
+            lock (Received)
             {
                 Received.Add(Line);
                 return "%1" + Command + "=" + Reply(Command, Parameter, Query);

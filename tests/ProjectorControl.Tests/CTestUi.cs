@@ -4,6 +4,7 @@
  * meanwhile are closed and their texts kept; other modal dialogs go to the steps a test gives.
  */
 using DllShare;
+using PJLinkProjector;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -25,6 +26,8 @@ namespace ProjectorControl.Tests
         /// Texts of the message boxes closed since the test began.
         /// </summary>
         internal static readonly List<string> Messages = new List<string>();
+
+        private static readonly List<CPJLinkProjector> StandIns = new List<CPJLinkProjector>();
 
         static CTestUi()
         {
@@ -63,6 +66,8 @@ namespace ProjectorControl.Tests
                     finally
                     {
                         Closer.Dispose();
+                        StandIns.ForEach(p => p.Stop());
+                        StandIns.Clear();
                         foreach (Form Open in Application.OpenForms.Cast<Form>().ToList())
                         {
                             Open.Dispose();
@@ -96,6 +101,53 @@ namespace ProjectorControl.Tests
             Main.Show();
             Application.DoEvents();
             return Main;
+        }
+
+        /// <summary>
+        /// The main window started on settings that an earlier run saved: Settings edits the
+        /// projectors of that run before its save.
+        /// </summary>
+        internal static CMainForm StartWith(Action<CProjectorData[]> Settings)
+        {
+            CMainForm Earlier = StartMain();
+            Settings(Earlier.Action.ProjectorList.Select(p => p.ProjectorData).ToArray());
+            CDataBackup.SaveFile(Earlier.Action);
+            Earlier.Close();
+            return StartMain();
+        }
+
+        /// <summary>
+        /// A stand-in projector on a free port of 127.0.0.1, stopped when the test ends.
+        /// </summary>
+        internal static CPJLinkProjector StandIn(string Password = null)
+        {
+            CPJLinkProjector Projector = new CPJLinkProjector(0, Password);
+            Projector.Start();
+            StandIns.Add(Projector);
+            return Projector;
+        }
+
+        /// <summary>
+        /// Settings that put Data in use against Projector.
+        /// </summary>
+        internal static void Use(CProjectorData Data, CPJLinkProjector Projector)
+        {
+            Data.Active = true;
+            Data.IpAddress = "127.0.0.1";
+            Data.PortNo = Projector.Port;
+        }
+
+        internal static string[] Lines(CPJLinkProjector Projector)
+        {
+            lock (Projector.Received)
+            {
+                return Projector.Received.ToArray();
+            }
+        }
+
+        internal static bool Lit(CMainForm Main, string Name)
+        {
+            return Field<Button>(Main, Name).BackColor == System.Drawing.Color.Yellow;
         }
 
         internal static void WaitFor(Func<bool> Condition, int Milliseconds = 10000)
