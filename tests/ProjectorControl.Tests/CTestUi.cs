@@ -117,11 +117,12 @@ namespace ProjectorControl.Tests
         }
 
         /// <summary>
-        /// A stand-in projector on a free port of 127.0.0.1, stopped when the test ends.
+        /// A stand-in projector on 127.0.0.1 (on a free port unless Port is given), stopped when
+        /// the test ends.
         /// </summary>
-        internal static CPJLinkProjector StandIn(string Password = null)
+        internal static CPJLinkProjector StandIn(string Password = null, int Port = 0)
         {
-            CPJLinkProjector Projector = new CPJLinkProjector(0, Password);
+            CPJLinkProjector Projector = new CPJLinkProjector(Port, Password);
             Projector.Start();
             StandIns.Add(Projector);
             return Projector;

@@ -1,7 +1,5 @@
 using PJLinkProjector;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 using static ProjectorControl.Tests.CTestUi;
@@ -189,27 +187,17 @@ namespace ProjectorControl.Tests
         {
             Run(() =>
             {
-                TcpListener Free = new TcpListener(IPAddress.Loopback, 0);
-                Free.Start();
-                int Port = ((IPEndPoint)Free.LocalEndpoint).Port;
-                Free.Stop();
-                CMainForm Main = StartWith(p => { p[0].Active = true; p[0].IpAddress = "127.0.0.1"; p[0].PortNo = Port; });
+                CPJLinkProjector Earlier = StandIn();
+                CMainForm Main = StartWith(p => Use(p[0], Earlier));
+                Earlier.Stop();
 
                 Click(Main, "B_PJSel1");
                 WaitFor(() => Message(Main) == "プロジェクタ 1 に接続できません。");
 
-                CPJLinkProjector Projector = new CPJLinkProjector(Port, null);
-                Projector.Start();
-                try
-                {
-                    Click(Main, "B_Power");
-                    WaitFor(() => Lit(Main, "B_Power"));
-                    Assert.Equal(new[] { "%1POWR 1" }, Lines(Projector));
-                }
-                finally
-                {
-                    Projector.Stop();
-                }
+                CPJLinkProjector Projector = StandIn(null, Main.Action.ProjectorList[0].ProjectorData.PortNo);
+                Click(Main, "B_Power");
+                WaitFor(() => Lit(Main, "B_Power"));
+                Assert.Equal(new[] { "%1POWR 1" }, Lines(Projector));
             });
         }
 

@@ -11,15 +11,7 @@ namespace ProjectorControl.Tests
         {
             CTestUi.Run(() =>
             {
-                CMainForm First = CTestUi.StartMain();
-                CProjectorData Data = First.Action.ProjectorList[1].ProjectorData;
-                Data.Active = true;
-                Data.Name = "会議室";
-                Data.IpAddress = "127.0.0.1";
-                CDataBackup.SaveFile(First.Action);
-                First.Close();
-
-                CMainForm Main = CTestUi.StartMain();
+                CMainForm Main = CTestUi.StartWith(p => { p[1].Active = true; p[1].Name = "会議室"; p[1].IpAddress = "127.0.0.1"; });
                 Button Second = CTestUi.Field<Button>(Main, "B_PJSel2");
                 Assert.Equal("会議室", Second.Text);
                 Assert.True(Second.Enabled);
