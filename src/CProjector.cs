@@ -63,6 +63,7 @@ namespace ProjectorControl
             ProjectorData = new CProjectorData(Number);
 
             AckWaitTimer.Elapsed += new ElapsedEventHandler(this.OnTimedEvent);
+            AckWaitTimer.SynchronizingObject = _MainForm;
             
         }
         /// <summary>
@@ -95,9 +96,8 @@ namespace ProjectorControl
         /// </summary>
         private void OnTimedEvent(object sender, ElapsedEventArgs e)
         {
-            // With no SynchronizingObject set, Elapsed fires on a thread-pool thread, so this
-            // queue advance runs off the UI thread, unlike the reply path, which goes through
-            // Invoke.
+            // The main form is the SynchronizingObject, so this queue advance runs on the UI
+            // thread, as the reply path does through Invoke.
             NextCommandStart();
         }
         /// <summary>
@@ -519,9 +519,9 @@ namespace ProjectorControl
                 else
                 {
                     //受信データエラー
+                    // An empty read means that the projector closed the connection.
+                    ReadEnd = true;
                 }
-                // An empty read also arrives here with ReadEnd false, so the reader just waits for
-                // more data.
                 if (ReadEnd)
                 {
                     NextCommandStart();
