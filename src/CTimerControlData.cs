@@ -26,8 +26,8 @@ namespace ProjectorControl
         }
         /// <summary>
         /// Joins one phrase per step in list order, and unknown Type values add nothing. For
-        /// example, power on followed by input 2 gives "電源 ON   入力 = " and then
-        /// GetInputButtonName(2), which is "INPUT 3" when that label is empty.
+        /// example, power on followed by input 2 gives "電源 ON   入力 = ", then
+        /// GetInputButtonName(2), which is "INPUT 3" when that label is empty, and three spaces.
         /// </summary>
         public string GetActionString(CProjectorData PD)
         {
@@ -41,7 +41,7 @@ namespace ProjectorControl
                         ReturnData = ReturnData + @"電源 " + GetOnOff(CD.OnOff);
                         break;
                     case 1:     //入力
-                        ReturnData = ReturnData + @"入力 = " + PD.GetInputButtonName(CD.InputSelect);
+                        ReturnData = ReturnData + @"入力 = " + PD.GetInputButtonName(CD.InputSelect) + @"   ";
                         break;
                     case 2:     //映像・音声ミュート
                         ReturnData = ReturnData + @"映像・音声ミュート " + GetOnOff(CD.OnOff);

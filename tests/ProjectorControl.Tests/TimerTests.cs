@@ -55,6 +55,7 @@ namespace ProjectorControl.Tests
                     {
                         Field<CheckBox>(Setting, "CB_音声ミュート").Checked = true;
                         Field<RadioButton>(Setting, "RB_音声ミュートOFF").Checked = true;
+                        Field<CheckBox>(Setting, "CB_入力切替").Checked = true;
                         Click(Setting, "B_OK");
                     });
                     Added = Rows(List);
@@ -79,7 +80,7 @@ namespace ProjectorControl.Tests
                     Deleted = Rows(List);
                     Click(List, "B_OK");
                 });
-                Assert.Equal(new[] { "07:30|会議室|電源 ON   入力 = HDMI", "00:00|プロジェクタ 1|音声ミュート OFF   " }, Added);
+                Assert.Equal(new[] { "07:30|会議室|電源 ON   入力 = HDMI   ", "00:00|プロジェクタ 1|音声ミュート OFF   " }, Added);
                 Assert.Equal(new[] { "変更する項目が選択されていません。", "削除する項目が選択されていません。", "変更する項目が複数選択されています。" }, Messages);
                 Assert.Equal("00:00|プロジェクタ 1|映像・音声ミュート ON   音声ミュート OFF   ", Changed[1]);
                 Assert.Equal(new[] { Changed[1] }, Deleted);
