@@ -65,7 +65,7 @@ namespace DllShare
             }
             else
             {
-                Process.Start(Address);
+                Process.Start(new ProcessStartInfo(Address) { UseShellExecute = true });
             }
         }
 
