@@ -170,9 +170,9 @@ namespace ProjectorControl
                 CTimerControlType _TCT = new CTimerControlType(0, RB_電源ON.Checked, 0);
                 _TypeList.Add(_TCT);
             }
-            if (CB_入力切替.Checked)
+            // With no input chosen (index -1) there is nothing to switch to, so no step is saved.
+            if (CB_入力切替.Checked && CB_InputSelect.SelectedIndex >= 0)
             {
-                // The index may be -1 when no input was chosen.
                 CTimerControlType _TCT = new CTimerControlType(1, false, CB_InputSelect.SelectedIndex);
                 _TypeList.Add(_TCT);
             }
