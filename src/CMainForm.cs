@@ -532,7 +532,7 @@ namespace ProjectorControl
 			}
 		}
 
-		internal void RxDaraSet(CCommandData RxData)
+		internal void RxDataSet(CCommandData RxData)
 		{
 			TB_RxData.Text = "";
 

@@ -301,14 +301,14 @@ namespace ProjectorControl
         /// parameter and a carriage return, e.g. %1POWR 1 then CR. Returns whether the write
         /// succeeded.
         /// </summary>
-        public bool TX_Start(string RondomNumber)
+        public bool TX_Start(string RandomNumber)
         {
             bool SendOK = false;
             OutBuffer.SetWritePointer(0);
 
-            if (!string.IsNullOrEmpty(RondomNumber))        //パスワードが必要な場合
+            if (!string.IsNullOrEmpty(RandomNumber))        //パスワードが必要な場合
             {
-                byte[] UTF8Bytes = Encoding.UTF8.GetBytes(RondomNumber + ProjectorData.Password);
+                byte[] UTF8Bytes = Encoding.UTF8.GetBytes(RandomNumber + ProjectorData.Password);
 
                 using (MD5 md5 = MD5.Create())
                 {
@@ -506,7 +506,7 @@ namespace ProjectorControl
 
                                 ProjectorData.SetState(RxData);
                                 CMainForm.MainForm.StateView(ProjectorData);
-                                CMainForm.MainForm.RxDaraSet(RxData);
+                                CMainForm.MainForm.RxDataSet(RxData);
                             }
                             ReadEnd = true;
                             break;
@@ -528,7 +528,7 @@ namespace ProjectorControl
                 }
                 else
                 {
-                    NextReseiveSet();
+                    NextReceiveSet();
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace ProjectorControl
         /// Re-arms the read on the same stream and buffer; a failure is only logged, and the
         /// command then ends through the reply timer.
         /// </summary>
-        internal void NextReseiveSet()
+        internal void NextReceiveSet()
         {
             try
             {
@@ -544,7 +544,7 @@ namespace ProjectorControl
             }
             catch
             {
-                CSystemLog.WriteMessage("CProjector.NextReseiveSet()");
+                CSystemLog.WriteMessage("CProjector.NextReceiveSet()");
             }
         }
 

@@ -38,13 +38,13 @@ namespace ProjectorControl
         #region 入出力データ表示
         private void TimerControlList_Shown(object sender, EventArgs e)
         {
-            ViewControlDataLIst();
+            ViewControlDataList();
         }
         /// <summary>
         /// Rebuilds every row, so each entry's ProjectorIndex must be valid for
         /// Action.ProjectorList. Clearing CurrentCell leaves no row selected after the redraw.
         /// </summary>
-        private void ViewControlDataLIst()
+        private void ViewControlDataList()
         {
             DGV_ControlDataList.Rows.Clear();
 
@@ -73,7 +73,7 @@ namespace ProjectorControl
                 if (TCS.ShowDialog() == DialogResult.OK)
                 {
                     Action.TimerControlDataList.Add(TCS.TCD);
-                    ViewControlDataLIst();
+                    ViewControlDataList();
                 }
             }
         }
@@ -92,7 +92,7 @@ namespace ProjectorControl
                     {
                         if (TCS.ShowDialog() == DialogResult.OK)
                         {
-                            ViewControlDataLIst();
+                            ViewControlDataList();
                         }
                     }
                 }
@@ -119,7 +119,7 @@ namespace ProjectorControl
                 {
                     Action.TimerControlDataList.Remove((CTimerControlData)DGVR.Cells["Object"].Value);
                 }
-                ViewControlDataLIst();
+                ViewControlDataList();
             }
             else
             {
