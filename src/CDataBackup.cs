@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
@@ -102,7 +101,7 @@ namespace ProjectorControl
             }
             finally
             {
-                if (sw != null) ((IDisposable)sw).Dispose();
+                if (sw != null) sw.Dispose();
             }
         }
     }
