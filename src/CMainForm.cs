@@ -283,8 +283,8 @@ namespace ProjectorControl
 				if (Data.VideoMute && Data.AudioMute)
 				{
 					B_映像音声ミュート.BackColor = ButtonColor;
-					B_映像ミュート.BackColor = Color.Yellow;
-					B_音声ミュート.BackColor = Color.Yellow;
+					B_映像ミュート.BackColor = ButtonColor;
+					B_音声ミュート.BackColor = ButtonColor;
 				}
 				else
 				{
