@@ -207,7 +207,7 @@ namespace ProjectorControl
                 List<CTimerControlData> ControlDataList = this.TimerControlDataList.FindAll(x => ((x.Time.Hour == NowTime.Hour) && (x.Time.Minute == NowTime.Minute)));
                 foreach (CTimerControlData ControlData in ControlDataList)
                 {
-                    CTimerAction(ControlData);
+                    TimerAction(ControlData);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace ProjectorControl
         /// <summary>
         /// タイマー実行処理
         /// </summary>
-        private void CTimerAction(CTimerControlData Data)
+        private void TimerAction(CTimerControlData Data)
         {
             CProjector Projector = ProjectorList[Data.ProjectorIndex];
 
