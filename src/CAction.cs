@@ -232,10 +232,10 @@ namespace ProjectorControl
                     case 2: //AVミュート
                         Projector.SendMute("3" , TypeData.OnOff);
                         break;
-                    case 3: //音声ミュート
+                    case 3: //映像ミュート
                         Projector.SendMute("1", TypeData.OnOff);
                         break;
-                    case 4: //画面ミュート
+                    case 4: //音声ミュート
                         Projector.SendMute("2", TypeData.OnOff);
                         break;
                 }
