@@ -14,7 +14,6 @@ namespace ProjectorControl
 		readonly CProjectorData[] EditDataList;
 
 		public CDataSetDlg(CProjector[] _ProjectorList)
-			: base()
 		{
 			InitializeComponent();
 
