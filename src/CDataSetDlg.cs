@@ -54,58 +54,58 @@ namespace ProjectorControl
 
 		void SetView()
 		{
-			CProjectorData CProjectorData = EditDataList[ProjectorNo];
-			if (CProjectorData == null)
+			CProjectorData EditData = EditDataList[ProjectorNo];
+			if (EditData == null)
 			{
-				CProjectorData = new CProjectorData(ProjectorNo + 1);
+				EditData = new CProjectorData(ProjectorNo + 1);
 			}
 
-			CB_使用.Checked = CProjectorData.Active;
+			CB_使用.Checked = EditData.Active;
 
-			TB_表示名称.Text = CProjectorData.Name;
-			TB_IPアドレス.Text = CProjectorData.IpAddress;
-			TB_ポート番号.Text = CProjectorData.PortNo.ToString();
-			TB_パスワード.Text = CProjectorData.Password;
+			TB_表示名称.Text = EditData.Name;
+			TB_IPアドレス.Text = EditData.IpAddress;
+			TB_ポート番号.Text = EditData.PortNo.ToString();
+			TB_パスワード.Text = EditData.Password;
 
-			TB_INPUT1_名称.Text = CProjectorData.InputNameList[0];
-			CB_INPUT11.SelectedIndex = this.GetType(CProjectorData.InputDataList[0]);
-			CB_INPUT12.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[0]);
+			TB_INPUT1_名称.Text = EditData.InputNameList[0];
+			CB_INPUT11.SelectedIndex = this.GetType(EditData.InputDataList[0]);
+			CB_INPUT12.SelectedIndex = this.GetNumber(EditData.InputDataList[0]);
 
-			TB_INPUT2_名称.Text = CProjectorData.InputNameList[1];
-			CB_INPUT21.SelectedIndex = this.GetType(CProjectorData.InputDataList[1]);
-			CB_INPUT22.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[1]);
+			TB_INPUT2_名称.Text = EditData.InputNameList[1];
+			CB_INPUT21.SelectedIndex = this.GetType(EditData.InputDataList[1]);
+			CB_INPUT22.SelectedIndex = this.GetNumber(EditData.InputDataList[1]);
 
-			TB_INPUT3_名称.Text = CProjectorData.InputNameList[2];
-			CB_INPUT31.SelectedIndex = this.GetType(CProjectorData.InputDataList[2]);
-			CB_INPUT32.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[2]);
+			TB_INPUT3_名称.Text = EditData.InputNameList[2];
+			CB_INPUT31.SelectedIndex = this.GetType(EditData.InputDataList[2]);
+			CB_INPUT32.SelectedIndex = this.GetNumber(EditData.InputDataList[2]);
 
-			TB_INPUT4_名称.Text = CProjectorData.InputNameList[3];
-			CB_INPUT41.SelectedIndex = this.GetType(CProjectorData.InputDataList[3]);
-			CB_INPUT42.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[3]);
+			TB_INPUT4_名称.Text = EditData.InputNameList[3];
+			CB_INPUT41.SelectedIndex = this.GetType(EditData.InputDataList[3]);
+			CB_INPUT42.SelectedIndex = this.GetNumber(EditData.InputDataList[3]);
 
-			TB_INPUT5_名称.Text = CProjectorData.InputNameList[4];
-			CB_INPUT51.SelectedIndex = this.GetType(CProjectorData.InputDataList[4]);
-			CB_INPUT52.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[4]);
+			TB_INPUT5_名称.Text = EditData.InputNameList[4];
+			CB_INPUT51.SelectedIndex = this.GetType(EditData.InputDataList[4]);
+			CB_INPUT52.SelectedIndex = this.GetNumber(EditData.InputDataList[4]);
 
-			TB_INPUT6_名称.Text = CProjectorData.InputNameList[5];
-			CB_INPUT61.SelectedIndex = this.GetType(CProjectorData.InputDataList[5]);
-			CB_INPUT62.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[5]);
+			TB_INPUT6_名称.Text = EditData.InputNameList[5];
+			CB_INPUT61.SelectedIndex = this.GetType(EditData.InputDataList[5]);
+			CB_INPUT62.SelectedIndex = this.GetNumber(EditData.InputDataList[5]);
 
-			TB_INPUT7_名称.Text = CProjectorData.InputNameList[6];
-			CB_INPUT71.SelectedIndex = this.GetType(CProjectorData.InputDataList[6]);
-			CB_INPUT72.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[6]);
+			TB_INPUT7_名称.Text = EditData.InputNameList[6];
+			CB_INPUT71.SelectedIndex = this.GetType(EditData.InputDataList[6]);
+			CB_INPUT72.SelectedIndex = this.GetNumber(EditData.InputDataList[6]);
 
-			TB_INPUT8_名称.Text = CProjectorData.InputNameList[7];
-			CB_INPUT81.SelectedIndex = this.GetType(CProjectorData.InputDataList[7]);
-			CB_INPUT82.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[7]);
+			TB_INPUT8_名称.Text = EditData.InputNameList[7];
+			CB_INPUT81.SelectedIndex = this.GetType(EditData.InputDataList[7]);
+			CB_INPUT82.SelectedIndex = this.GetNumber(EditData.InputDataList[7]);
 
-			TB_INPUT9_名称.Text = CProjectorData.InputNameList[8];
-			CB_INPUT91.SelectedIndex = this.GetType(CProjectorData.InputDataList[8]);
-			CB_INPUT92.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[8]);
+			TB_INPUT9_名称.Text = EditData.InputNameList[8];
+			CB_INPUT91.SelectedIndex = this.GetType(EditData.InputDataList[8]);
+			CB_INPUT92.SelectedIndex = this.GetNumber(EditData.InputDataList[8]);
 
-			TB_INPUT10_名称.Text = CProjectorData.InputNameList[9];
-			CB_INPUTA1.SelectedIndex = this.GetType(CProjectorData.InputDataList[9]);
-			CB_INPUTA2.SelectedIndex = this.GetNumber(CProjectorData.InputDataList[9]);
+			TB_INPUT10_名称.Text = EditData.InputNameList[9];
+			CB_INPUTA1.SelectedIndex = this.GetType(EditData.InputDataList[9]);
+			CB_INPUTA2.SelectedIndex = this.GetNumber(EditData.InputDataList[9]);
 		}
 
 		int GetType(string Data)
@@ -140,67 +140,67 @@ namespace ProjectorControl
 
 		void GetEditData()
 		{
-			CProjectorData CProjectorData = new CProjectorData(ProjectorNo + 1);
-			CProjectorData.Active = CB_使用.Checked;
+			CProjectorData EditData = new CProjectorData(ProjectorNo + 1);
+			EditData.Active = CB_使用.Checked;
 			if (!string.IsNullOrEmpty(TB_表示名称.Text))
 			{
-				CProjectorData.Name = TB_表示名称.Text;
+				EditData.Name = TB_表示名称.Text;
 			}
 
-			CProjectorData.IpAddress = TB_IPアドレス.Text;
-			CProjectorData.PortNo = CFunction.ObjectToInt(TB_ポート番号.Text);
-			if (CProjectorData.Active)
+			EditData.IpAddress = TB_IPアドレス.Text;
+			EditData.PortNo = CFunction.ObjectToInt(TB_ポート番号.Text);
+			if (EditData.Active)
 			{
-				if (string.IsNullOrEmpty(CProjectorData.IpAddress))
+				if (string.IsNullOrEmpty(EditData.IpAddress))
 				{
 					MessageBox.Show("IPアドレスが設定されていません。");
 					
-					CProjectorData.Active = false;
+					EditData.Active = false;
 				}
 				else
 				{
-					if (CProjectorData.PortNo == 0)
+					if (EditData.PortNo == 0)
 					{
 						MessageBox.Show("ポート番号が設定されていません。");
 
-						CProjectorData.Active = false;
+						EditData.Active = false;
 					}
 				}
 			}
 
-			CProjectorData.Password = TB_パスワード.Text;
+			EditData.Password = TB_パスワード.Text;
 
-			CProjectorData.InputNameList[0] = TB_INPUT1_名称.Text;
-			CProjectorData.InputDataList[0] = CFunction.ObjectToString(CB_INPUT11.SelectedIndex) + CFunction.ObjectToString(CB_INPUT12.SelectedIndex + 1);
+			EditData.InputNameList[0] = TB_INPUT1_名称.Text;
+			EditData.InputDataList[0] = CFunction.ObjectToString(CB_INPUT11.SelectedIndex) + CFunction.ObjectToString(CB_INPUT12.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[1] = TB_INPUT2_名称.Text;
-			CProjectorData.InputDataList[1] = CFunction.ObjectToString(CB_INPUT21.SelectedIndex) + CFunction.ObjectToString(CB_INPUT22.SelectedIndex + 1);
+			EditData.InputNameList[1] = TB_INPUT2_名称.Text;
+			EditData.InputDataList[1] = CFunction.ObjectToString(CB_INPUT21.SelectedIndex) + CFunction.ObjectToString(CB_INPUT22.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[2] = TB_INPUT3_名称.Text;
-			CProjectorData.InputDataList[2] = CFunction.ObjectToString(CB_INPUT31.SelectedIndex) + CFunction.ObjectToString(CB_INPUT32.SelectedIndex + 1);
+			EditData.InputNameList[2] = TB_INPUT3_名称.Text;
+			EditData.InputDataList[2] = CFunction.ObjectToString(CB_INPUT31.SelectedIndex) + CFunction.ObjectToString(CB_INPUT32.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[3] = TB_INPUT4_名称.Text;
-			CProjectorData.InputDataList[3] = CFunction.ObjectToString(CB_INPUT41.SelectedIndex) + CFunction.ObjectToString(CB_INPUT42.SelectedIndex + 1);
+			EditData.InputNameList[3] = TB_INPUT4_名称.Text;
+			EditData.InputDataList[3] = CFunction.ObjectToString(CB_INPUT41.SelectedIndex) + CFunction.ObjectToString(CB_INPUT42.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[4] = TB_INPUT5_名称.Text;
-			CProjectorData.InputDataList[4] = CFunction.ObjectToString(CB_INPUT51.SelectedIndex) + CFunction.ObjectToString(CB_INPUT52.SelectedIndex + 1);
+			EditData.InputNameList[4] = TB_INPUT5_名称.Text;
+			EditData.InputDataList[4] = CFunction.ObjectToString(CB_INPUT51.SelectedIndex) + CFunction.ObjectToString(CB_INPUT52.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[5] = TB_INPUT6_名称.Text;
-			CProjectorData.InputDataList[5] = CFunction.ObjectToString(CB_INPUT61.SelectedIndex) + CFunction.ObjectToString(CB_INPUT62.SelectedIndex + 1);
+			EditData.InputNameList[5] = TB_INPUT6_名称.Text;
+			EditData.InputDataList[5] = CFunction.ObjectToString(CB_INPUT61.SelectedIndex) + CFunction.ObjectToString(CB_INPUT62.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[6] = TB_INPUT7_名称.Text;
-			CProjectorData.InputDataList[6] = CFunction.ObjectToString(CB_INPUT71.SelectedIndex) + CFunction.ObjectToString(CB_INPUT72.SelectedIndex + 1);
+			EditData.InputNameList[6] = TB_INPUT7_名称.Text;
+			EditData.InputDataList[6] = CFunction.ObjectToString(CB_INPUT71.SelectedIndex) + CFunction.ObjectToString(CB_INPUT72.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[7] = TB_INPUT8_名称.Text;
-			CProjectorData.InputDataList[7] = CFunction.ObjectToString(CB_INPUT81.SelectedIndex) + CFunction.ObjectToString(CB_INPUT82.SelectedIndex + 1);
+			EditData.InputNameList[7] = TB_INPUT8_名称.Text;
+			EditData.InputDataList[7] = CFunction.ObjectToString(CB_INPUT81.SelectedIndex) + CFunction.ObjectToString(CB_INPUT82.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[8] = TB_INPUT9_名称.Text;
-			CProjectorData.InputDataList[8] = CFunction.ObjectToString(CB_INPUT91.SelectedIndex) + CFunction.ObjectToString(CB_INPUT92.SelectedIndex + 1);
+			EditData.InputNameList[8] = TB_INPUT9_名称.Text;
+			EditData.InputDataList[8] = CFunction.ObjectToString(CB_INPUT91.SelectedIndex) + CFunction.ObjectToString(CB_INPUT92.SelectedIndex + 1);
 
-			CProjectorData.InputNameList[9] = TB_INPUT10_名称.Text;
-			CProjectorData.InputDataList[9] = CFunction.ObjectToString(CB_INPUTA1.SelectedIndex) + CFunction.ObjectToString(CB_INPUTA2.SelectedIndex + 1);
+			EditData.InputNameList[9] = TB_INPUT10_名称.Text;
+			EditData.InputDataList[9] = CFunction.ObjectToString(CB_INPUTA1.SelectedIndex) + CFunction.ObjectToString(CB_INPUTA2.SelectedIndex + 1);
 
-			EditDataList[ProjectorNo] = CProjectorData;
+			EditDataList[ProjectorNo] = EditData;
 		}
 
 		/// <summary>
