@@ -167,29 +167,24 @@ namespace ProjectorControl
                 // The arguments are the type code, the on/off state and the input index. On/off is
                 // read from the ON radio only, so a group with neither radio checked is saved as
                 // OFF.
-                CTimerControlType _TCT = new CTimerControlType(0, RB_電源ON.Checked, 0);
-                _TypeList.Add(_TCT);
+                _TypeList.Add(new CTimerControlType(0, RB_電源ON.Checked, 0));
             }
             // With no input chosen (index -1) there is nothing to switch to, so no step is saved.
             if (CB_入力切替.Checked && CB_InputSelect.SelectedIndex >= 0)
             {
-                CTimerControlType _TCT = new CTimerControlType(1, false, CB_InputSelect.SelectedIndex);
-                _TypeList.Add(_TCT);
+                _TypeList.Add(new CTimerControlType(1, false, CB_InputSelect.SelectedIndex));
             }
             if (CB_AVミュート.Checked)
             {
-                CTimerControlType _TCT = new CTimerControlType(2, RB_AVミュートON.Checked, 0);
-                _TypeList.Add(_TCT);
+                _TypeList.Add(new CTimerControlType(2, RB_AVミュートON.Checked, 0));
             }
             if (CB_映像ミュート.Checked)
             {
-                CTimerControlType _TCT = new CTimerControlType(3, RB_映像ミュートON.Checked, 0);
-                _TypeList.Add(_TCT);
+                _TypeList.Add(new CTimerControlType(3, RB_映像ミュートON.Checked, 0));
             }
             if (CB_音声ミュート.Checked)
             {
-                CTimerControlType _TCT = new CTimerControlType(4, RB_音声ミュートON.Checked, 0);
-                _TypeList.Add(_TCT);
+                _TypeList.Add(new CTimerControlType(4, RB_音声ミュートON.Checked, 0));
             }
             // The list is replaced as a whole and is always in code order 0 to 4, whatever order
             // was loaded.
