@@ -94,8 +94,7 @@ namespace ProjectorControl
         /// <param name="On">オンならtrue</param>
         internal void Power(bool On)
         {
-            List<CProjector> ProjectorList = GetActiveList();
-            foreach (CProjector Data in ProjectorList)
+            foreach (CProjector Data in GetActiveList())
             {
                 Data.SendPower(On);
             }
@@ -111,8 +110,7 @@ namespace ProjectorControl
             {
                 return;
             }
-            List<CProjector> ProjectorList = GetActiveList();
-            foreach (CProjector Data in ProjectorList)
+            foreach (CProjector Data in GetActiveList())
             {
                 Data.SendInputSelect(SelectNo);
             }
@@ -125,8 +123,7 @@ namespace ProjectorControl
         /// <param name="On">オンならtrue</param>
         internal void Mute(string Type, bool On)
         {
-            List<CProjector> ProjectorList = GetActiveList();
-            foreach (CProjector Data in ProjectorList)
+            foreach (CProjector Data in GetActiveList())
             {
                 Data.SendMute(Type, On);
             }
