@@ -476,8 +476,7 @@ namespace ProjectorControl
                                     case "1":       //認証あり
                                         if (GetString.Length >= 9)
                                         {
-                                            string ParDat = GetString.Substring(9);
-                                            TX_Start(ParDat);
+                                            TX_Start(GetString.Substring(9));
                                         }
                                         else
                                         {
